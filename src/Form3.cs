@@ -103,7 +103,7 @@ namespace MyPAPServer
                 fn += Path.DirectorySeparatorChar;
 
             //configr
-            fn += @"\drivers\etc\hosts";
+            fn += @"drivers\etc\hosts";
 
             int counter = 0;
             bool mw = false;
@@ -182,7 +182,7 @@ namespace MyPAPServer
                 fn += Path.DirectorySeparatorChar;
 
             //configr
-            fn += @"\drivers\etc\hosts";
+            fn += @"drivers\etc\hosts";
             //first read file
             try
             {
@@ -743,7 +743,7 @@ namespace MyPAPServer
 
         private void restartToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Restart does not kill running servers first, unlike the config-change path.
+            clineapplication();
             configr();
             app();
             mysqlStrat();
