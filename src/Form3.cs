@@ -505,14 +505,8 @@ namespace MyPAPServer
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            DialogResult dr = MessageBox.Show("Are you a want to Close Host?"
-                                            , "MyPAPServer"
-                                            , MessageBoxButtons.YesNo
-                                            , MessageBoxIcon.Question);
-            if (dr == DialogResult.Yes)
-            {
-                Close();
-            }
+            // Form3_FormClosing asks the question.
+            Close();
 
         }
 
@@ -1204,7 +1198,7 @@ namespace MyPAPServer
             ss.Show();
         }
         /// <summary>
-        /// Runs for every close, including the Exit menu item, so Exit asks its question twice.
+        /// Runs for every close, including the Exit menu item, and asks once.
         /// Answering No cancels the close and leaves the servers running.
         /// </summary>
         private void Form3_FormClosing(object sender, FormClosingEventArgs e)

@@ -247,5 +247,24 @@ namespace MyPAPServer.Tests
             Form update = Application.OpenForms.OfType<update>().Single();
             Assert.Contains("1.0.0.1", Ui.Field<Label>(update, "label1").Text);
         }
+
+        [Fact]
+        public void ExitAsksOnceAndYesEndsTheServersAndTheProgram()
+        {
+            form = Ui.Start();
+            Ui.Answer = "No";
+            Ui.Click(form, "exitToolStripMenuItem");
+            Ui.Pump(() => Ui.Asked == 1);
+            Ui.Wait(1);
+            Assert.Equal(1, Ui.Asked);
+            Assert.True(form.Visible);
+            Assert.True(Ui.Running("apache") && Ui.Running("mysqld"));
+
+            Ui.Answer = "Yes";
+            Ui.Click(form, "exitToolStripMenuItem");
+            Ui.Pump(() => form.IsDisposed);
+            Assert.Equal(2, Ui.Asked);
+            Ui.Pump(() => !Ui.Running("apache") && !Ui.Running("mysqld"));
+        }
     }
 }
