@@ -67,6 +67,27 @@ namespace MyPAPServer.Tests
         }
 
         [Fact]
+        public void ClosePictureHidesTheWindowAndTrayOrShowStatusShowIt()
+        {
+            form = Ui.Start();
+            PictureBox close = Ui.Field<PictureBox>(form, "pictureBox1");
+            Ui.Raise(close, "OnClick", EventArgs.Empty);
+            Assert.False(form.Visible);
+            Ui.Raise(Ui.Field<NotifyIcon>(form, "notifyIcon1"), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            Assert.True(form.Visible);
+
+            Ui.Raise(close, "OnClick", EventArgs.Empty);
+            Ui.Click(form, "showStatusToolStripMenuItem");
+            Assert.True(form.Visible);
+
+            // The logo opens the menu.
+            Ui.Raise(Ui.Field<PictureBox>(form, "pictureBox4"), "OnClick", EventArgs.Empty);
+            ContextMenuStrip menu = Ui.Field<ContextMenuStrip>(form, "contextMenuStrip1");
+            Assert.True(menu.Visible);
+            menu.Close();
+        }
+
+        [Fact]
         public void ApacheStopEndsItAndApacheStartBringsItBack()
         {
             form = Ui.Start();

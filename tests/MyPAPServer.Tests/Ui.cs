@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -18,6 +19,7 @@ namespace MyPAPServer.Tests
         public static readonly string Home = Application.StartupPath;
         public static string Answer = "Yes";
         public static int Asked;
+        static readonly HashSet<Form> answered = new HashSet<Form>();
 
         public static Form3 Start()
         {
@@ -41,11 +43,11 @@ namespace MyPAPServer.Tests
             Field<NotifyIcon>(form, "notifyIcon2").Visible = false;
         }
 
-        // Clicks the button named by Answer in an open MessageBox.
+        // Clicks the button named by Answer in each MessageBox that opens, once.
         static void AnswerQuestion()
         {
             foreach (Form box in Application.OpenForms.Cast<Form>()
-                .Where(f => f.GetType().Name.Contains("MessageBox") && f.DialogResult == DialogResult.None).ToList())
+                .Where(f => f.GetType().Name.Contains("MessageBox") && answered.Add(f)).ToList())
             {
                 Asked++;
                 box.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == Answer).PerformClick();
@@ -73,6 +75,13 @@ namespace MyPAPServer.Tests
         public static void Click(Form form, string item)
         {
             Field<ToolStripItem>(form, item).PerformClick();
+        }
+
+        // Raises an event of a control or component as a mouse would, through its On... method.
+        public static void Raise(object target, string method, EventArgs args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
+                .Invoke(target, new object[] { args });
         }
 
         public static T Field<T>(object owner, string name)
