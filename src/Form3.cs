@@ -281,6 +281,19 @@ namespace MyPAPServer
         }
 
 
+        // Under Mono a process that ended since GetProcesses throws for its name: it counts as another name.
+        private static string processname(Process process)
+        {
+            try
+            {
+                return process.ProcessName;
+            }
+            catch (InvalidOperationException)
+            {
+                return "";
+            }
+        }
+
         private void app()
         {
 
@@ -771,7 +784,7 @@ namespace MyPAPServer
                 foreach (Process process in processlist)
                 {
 
-                    if (process.ProcessName == "apache")
+                    if (processname(process) == "apache")
                     {
                         process.Kill();
                         apacheStartToolStripMenuItem.Image = Resources.StatusAnnotations_Blocked_32xLG_color;
@@ -807,7 +820,7 @@ namespace MyPAPServer
                 {
 
 
-                    if (process.ProcessName == "mysqld")
+                    if (processname(process) == "mysqld")
                     {
                         process.Kill();
                         mySqlStratToolStripMenuItem.Image = Resources.StatusAnnotations_Blocked_32xLG_color;
@@ -951,7 +964,7 @@ namespace MyPAPServer
                 // This check polls every 3 seconds. The timer is disabled before MessageBox.Show
                 // because the modal loop still pumps timer ticks; without this, a new dialog would
                 // stack on every tick.
-                if (process.ProcessName == "apache")
+                if (processname(process) == "apache")
                 {
                     aax = false;
 
@@ -1005,7 +1018,7 @@ namespace MyPAPServer
 
 
                 // Same pattern as the Apache watcher, but this one watches mysqld and uses timer3.
-                if (process.ProcessName == "mysqld")
+                if (processname(process) == "mysqld")
                 {
                     aax = false;
 
@@ -1217,7 +1230,7 @@ namespace MyPAPServer
                 foreach (Process process in processlist)
                 {
 
-                    if (process.ProcessName == "MyPAPServerc")
+                    if (processname(process) == "MyPAPServerc")
                     {
                         // close
                         process.Kill();

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -95,7 +96,7 @@ namespace MyPAPServer.Tests
             Assert.Equal("Apache Stop", item.Text);
 
             item.PerformClick();
-            Ui.Pump(() => !Ui.Running("apache"));
+            Assert.True(Ui.WaitGone("apache"));
             Assert.Equal("Apache Start", item.Text);
             Assert.Contains("Apache Stop", Ui.Log(form));
             Assert.True(Ui.Field<NotifyIcon>(form, "notifyIcon2").Visible);
@@ -114,7 +115,7 @@ namespace MyPAPServer.Tests
             Assert.Equal("MySql Stop", item.Text);
 
             item.PerformClick();
-            Ui.Pump(() => !Ui.Running("mysqld"));
+            Assert.True(Ui.WaitGone("mysqld"));
             Assert.Equal("MySql Start", item.Text);
             Assert.Contains("MySql Stop", Ui.Log(form));
 
@@ -138,6 +139,32 @@ namespace MyPAPServer.Tests
             Assert.False(Ui.Running("mysqld"));
             Assert.Equal(2, Ui.Asked);
             Assert.True(Ui.Field<NotifyIcon>(form, "notifyIcon2").Visible);
+        }
+
+        [Fact]
+        public void WatchersAndStopItemsSkipProcessesThatEndMeanwhile()
+        {
+            form = Ui.Start();
+            // Short-lived processes come and go beside the program for eight seconds.
+            using (Process churn = Process.Start(new ProcessStartInfo("bash", "-c 'for i in 1 2 3 4; do "
+                + "(while [ $SECONDS -lt 8 ]; do /bin/true; done) & done; wait'") { UseShellExecute = false }))
+            {
+                DateTime until = DateTime.Now.AddSeconds(5);
+                while (DateTime.Now < until)
+                {
+                    Ui.Raise(Ui.Field<Timer>(form, "timer2"), "OnTick", EventArgs.Empty);
+                    Ui.Raise(Ui.Field<Timer>(form, "timer3"), "OnTick", EventArgs.Empty);
+                }
+                Assert.Equal(0, Ui.Asked);
+
+                Ui.Click(form, "apacheStartToolStripMenuItem");
+                Ui.Click(form, "mySqlStratToolStripMenuItem");
+                Assert.True(Ui.WaitGone("apache"));
+                Assert.True(Ui.WaitGone("mysqld"));
+                Assert.Contains("Apache Stop", Ui.Log(form));
+                Assert.Contains("MySql Stop", Ui.Log(form));
+                churn.WaitForExit();
+            }
         }
 
         [Fact]

@@ -126,9 +126,15 @@ namespace MyPAPServer.Tests
         {
             foreach (Process p in Processes(name))
                 p.Kill();
-            // Waits without pumping, so that no watcher starts it again meanwhile.
+            WaitGone(name);
+        }
+
+        // Waits without pumping, so that no watcher starts it again meanwhile; true once it is gone.
+        public static bool WaitGone(string name)
+        {
             for (int i = 0; i < 100 && Running(name); i++)
                 Thread.Sleep(100);
+            return !Running(name);
         }
 
         // The address that the Apache template listens on, as prot.conf names it.
