@@ -125,7 +125,19 @@ namespace MyPAPServer.Tests
         public static void Kill(string name)
         {
             foreach (Process p in Processes(name))
-                p.Kill();
+            {
+                // An old Apache child may end by itself meanwhile.
+                try
+                {
+                    p.Kill();
+                }
+                catch (InvalidOperationException)
+                {
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                }
+            }
             WaitGone(name);
         }
 
