@@ -30,6 +30,9 @@ namespace MyPAPServer.Tests
             form.Disposed += (s, e) => answering.Dispose();
             form.FormClosed += (s, e) => HideIcons(form);
             form.Show();
+            // Mono keeps the first name it reads for a process: read none while the launchers turn
+            // into the servers, nor end Apache while it forks its first children.
+            Wait(1);
             Pump(() => Running("apache") && Running("mysqld") && Get(Url("/")) != null);
             Asked = 0;
             return form;
@@ -56,14 +59,16 @@ namespace MyPAPServer.Tests
 
         public static void Pump(Func<bool> done, int seconds = 60)
         {
+            // Pumps before it first asks, so that nothing is read just as a click starts a server.
             DateTime until = DateTime.Now.AddSeconds(seconds);
-            while (!done())
+            do
             {
                 if (DateTime.Now > until)
                     throw new TimeoutException();
                 Application.DoEvents();
                 Thread.Sleep(100);
             }
+            while (!done());
         }
 
         public static void Wait(int seconds)
@@ -124,21 +129,25 @@ namespace MyPAPServer.Tests
 
         public static void Kill(string name)
         {
-            foreach (Process p in Processes(name))
+            // Again until none is left: Apache may fork a child after the list is taken.
+            for (int i = 0; i < 100 && Running(name); i++)
             {
-                // An old Apache child may end by itself meanwhile.
-                try
+                foreach (Process p in Processes(name))
                 {
-                    p.Kill();
+                    // An old Apache child may end by itself meanwhile.
+                    try
+                    {
+                        p.Kill();
+                    }
+                    catch (InvalidOperationException)
+                    {
+                    }
+                    catch (System.ComponentModel.Win32Exception)
+                    {
+                    }
                 }
-                catch (InvalidOperationException)
-                {
-                }
-                catch (System.ComponentModel.Win32Exception)
-                {
-                }
+                Thread.Sleep(100);
             }
-            WaitGone(name);
         }
 
         // Waits without pumping, so that no watcher starts it again meanwhile; true once it is gone.
