@@ -130,9 +130,10 @@ namespace MyPAPServer.Tests
         public static void Kill(string name)
         {
             // Again until none is left: Apache may fork a child after the list is taken.
-            for (int i = 0; i < 100 && Running(name); i++)
+            Process[] left;
+            for (int i = 0; i < 100 && (left = Processes(name)).Length > 0; i++)
             {
-                foreach (Process p in Processes(name))
+                foreach (Process p in left)
                 {
                     // An old Apache child may end by itself meanwhile.
                     try
