@@ -109,16 +109,25 @@ namespace MyPAPServer
             bool mw = false;
             string line, final = "";
             //verify mypapserver
-            StreamReader file = new StreamReader(fn);
+            StreamReader file;
+            try
+            {
+                file = new StreamReader(fn);
+            }
+            catch (Exception jj)
+            {
+                textBox1.Text = textBox1.Text + DateTime.UtcNow + "Exception: dnsfilecheck verify" + jj.Message + " \r\n";
+                return;
+            }
 
-            // After the loop, mw reflects only the last line read, so the marker counts as present
-            // only when "#mypapserver" is on the final line of the hosts file. An empty hosts file
-            // leaves mw false.
+            // The loop stops at the first line that holds "#mypapserver", as domainname writes
+            // its entries below the marker. An empty hosts file leaves mw false.
             while ((line = file.ReadLine()) != null)
             {
                 if (line.Contains("#mypapserver"))
                 {
                     mw = true;
+                    break;
                 }
                 else
                 {
@@ -149,6 +158,7 @@ namespace MyPAPServer
                 catch (Exception jj)
                 {
                     textBox1.Text = textBox1.Text + DateTime.UtcNow + "Exception: dnsfilecheck read" + jj.Message;
+                    return;
 
                 }
 
@@ -204,6 +214,8 @@ namespace MyPAPServer
             catch (Exception jj)
             {
                 textBox1.Text = textBox1.Text + DateTime.UtcNow + "Exception: domainname read" + jj.Message + " DNS \r\n";
+                // Without what stands above the marker, a rewrite would lose the user's entries.
+                return;
 
             }
 
@@ -218,17 +230,15 @@ namespace MyPAPServer
                     final = final + line + "\r\n";
                     line = file.ReadLine();
                 }
+                file.Close();
 
                 // line is null here, so this concatenation appends nothing.
                 final = final + line;
-                // The hosts file is written while the template reader is still open; if the write
-                // throws, file.Close is skipped.
                 using (StreamWriter file2 =
                         new StreamWriter(fn))
                 {
                     file2.Write(final);
                 }
-                file.Close();
             }
             catch (Exception jj)
             {
@@ -412,6 +422,8 @@ namespace MyPAPServer
                 mySqlStratToolStripMenuItem.Image = Resources.StatusAnnotations_Complete_and_ok_32xLG_color;
                 pictureBox3.Image = Resources.StatusAnnotations_Complete_and_ok_32xLG_color;
                 mySqlStratToolStripMenuItem.Text = "MySql Stop";
+                timer3.Enabled = true;
+                textBox1.Text = textBox1.Text + DateTime.UtcNow + " MySql Start \r\n";
 
             }
             catch (Exception e)
@@ -420,8 +432,6 @@ namespace MyPAPServer
                 textBox1.Text = textBox1.Text + DateTime.UtcNow + " " + e.Message + " MySql \r\n";
 
             }
-            // This line is logged even when the start threw.
-            textBox1.Text = textBox1.Text + DateTime.UtcNow + " MySql Start \r\n";
         }
 
         public void AppStrat()
@@ -435,6 +445,8 @@ namespace MyPAPServer
                 apacheStartToolStripMenuItem.Image = Resources.StatusAnnotations_Complete_and_ok_32xLG_color;
                 pictureBox2.Image = Resources.StatusAnnotations_Complete_and_ok_32xLG_color;
                 apacheStartToolStripMenuItem.Text = "Apache Stop";
+                timer2.Enabled = true;
+                textBox1.Text = textBox1.Text + DateTime.UtcNow + " Apache Start\r\n";
 
             }
             catch (Exception e)
@@ -442,7 +454,6 @@ namespace MyPAPServer
                 textBox1.Text = textBox1.Text + DateTime.UtcNow + " " + e.Message + " apache \r\n";
 
             }
-            textBox1.Text = textBox1.Text + DateTime.UtcNow + " Apache Start\r\n";
         }
 
 
@@ -786,7 +797,16 @@ namespace MyPAPServer
 
                     if (processname(process) == "apache")
                     {
-                        process.Kill();
+                        try
+                        {
+                            process.Kill();
+                        }
+                        catch (Exception xx)
+                        {
+                            textBox1.Text = textBox1.Text + DateTime.UtcNow + " " + xx.Message + " apache \r\n";
+                            continue;
+                        }
+                        timer2.Enabled = false;
                         apacheStartToolStripMenuItem.Image = Resources.StatusAnnotations_Blocked_32xLG_color;
                         pictureBox2.Image = Resources.StatusAnnotations_Blocked_32xLG_color;
                         apacheStartToolStripMenuItem.Text = "Apache Start";
@@ -822,7 +842,16 @@ namespace MyPAPServer
 
                     if (processname(process) == "mysqld")
                     {
-                        process.Kill();
+                        try
+                        {
+                            process.Kill();
+                        }
+                        catch (Exception xx)
+                        {
+                            textBox1.Text = textBox1.Text + DateTime.UtcNow + " " + xx.Message + " MySql \r\n";
+                            continue;
+                        }
+                        timer3.Enabled = false;
                         mySqlStratToolStripMenuItem.Image = Resources.StatusAnnotations_Blocked_32xLG_color;
                         pictureBox3.Image = Resources.StatusAnnotations_Blocked_32xLG_color;
                         mySqlStratToolStripMenuItem.Text = "MySql Start";
@@ -975,7 +1004,7 @@ namespace MyPAPServer
             {
                 // check the apache stat
                 timer2.Enabled = false;
-                // Answering No leaves timer2 off until a manual start or Restart turns it back on.
+                // Answering No leaves timer2 off until Apache is started again.
                 DialogResult dr = MessageBox.Show("Do you want to continue?"
                                                 , "MyPAPServer Apache"
                                                 , MessageBoxButtons.YesNo

@@ -60,6 +60,21 @@ namespace MyPAPServer.Tests
                 Assert.Contains("MyPAPServer.ini", Ui.Get(Ui.Url("/mypapserverhome/")));
                 Assert.Contains("phpMyAdmin", Ui.Get(Ui.Url("/mysqlAdmins/")));
                 Ui.Pump(() => Ui.Sql("SELECT 6*7") == "42");
+
+                // A hosts file that another program holds, so that it can't be read, stays as it
+                // is, and the start goes on.
+                string held = File.ReadAllText(Hosts);
+                Ui.HideIcons(form);
+                form.Dispose();
+                Exception thrown = null;
+                System.Threading.ThreadExceptionEventHandler record = (s, e) => thrown = e.Exception;
+                Application.ThreadException += record;
+                using (new FileStream(Hosts, FileMode.Open, FileAccess.Read, FileShare.Write))
+                    form = Ui.Start();
+                Application.ThreadException -= record;
+                Assert.Null(thrown);
+                Assert.Contains("Exception: domainname read", Ui.Log(form));
+                Assert.Equal(held, File.ReadAllText(Hosts));
             }
             finally
             {
@@ -100,6 +115,10 @@ namespace MyPAPServer.Tests
             Assert.Equal("Apache Start", item.Text);
             Assert.Contains("Apache Stop", Ui.Log(form));
             Assert.True(Ui.Field<NotifyIcon>(form, "notifyIcon2").Visible);
+            // The watcher asks nothing about a server that was stopped on purpose.
+            Ui.Wait(4);
+            Assert.Equal(0, Ui.Asked);
+            Assert.False(Ui.Running("apache"));
 
             item.PerformClick();
             Assert.Equal("Apache Stop", item.Text);
@@ -118,6 +137,9 @@ namespace MyPAPServer.Tests
             Assert.True(Ui.WaitGone("mysqld"));
             Assert.Equal("MySql Start", item.Text);
             Assert.Contains("MySql Stop", Ui.Log(form));
+            Ui.Wait(4);
+            Assert.Equal(0, Ui.Asked);
+            Assert.False(Ui.Running("mysqld"));
 
             item.PerformClick();
             Assert.Equal("MySql Stop", item.Text);
