@@ -488,7 +488,7 @@ namespace MyPAPServer
         /// are written. getinformation runs after the starts so the watcher's baseline timestamps
         /// match the templates just applied.
         /// </summary>
-        private void Form2_Load(object sender, EventArgs e)
+        private void Form3_Load(object sender, EventArgs e)
         {
 
             //run form eny time
