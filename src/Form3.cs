@@ -12,7 +12,7 @@ namespace MyPAPServer
     public partial class Form3 : Form
     {
         #region dot net disable var
-        MypapserverDotnet dd = new MypapserverDotnet();        
+        MypapserverDotnet dotnetServer = new MypapserverDotnet();        
 
         #endregion dot net disable var
 
@@ -701,10 +701,10 @@ namespace MyPAPServer
                 // match the ones set below exactly.
                 if (pp == "Dot Net Start")
                 {
-                    dd.appDirTextBox.Text = _appDir;
-                    dd.portTextBox.Text = _portString;
-                    dd.vrootTextBox.Text = _virtRoot;
-                    dd.Startx();
+                    dotnetServer.appDirTextBox.Text = _appDir;
+                    dotnetServer.portTextBox.Text = _portString;
+                    dotnetServer.vrootTextBox.Text = _virtRoot;
+                    dotnetServer.Startx();
                     dotNetToolStripMenuItem1.Enabled = true;
 
                     aSPNETSERVERToolStripMenuItem.Text = "Dot Net Stop";
@@ -714,7 +714,7 @@ namespace MyPAPServer
                 }
                 else
                 {
-                    dd.Stopx();
+                    dotnetServer.Stopx();
                     dotNetToolStripMenuItem1.Enabled = false;
                     aSPNETSERVERToolStripMenuItem.Text = "Dot Net Start";
                     aSPNETSERVERToolStripMenuItem.Image = Resources.StatusAnnotations_Blocked_32xLG_color;
@@ -1093,7 +1093,7 @@ namespace MyPAPServer
 
         private void dotNetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // This creates a separate settings window, not the instance dd that runs the server.
+            // This creates a separate settings window, not dotnetServer, the instance that runs the server.
             MypapserverDotnet ve = new MypapserverDotnet();
             ve.Show();
         }
@@ -1101,7 +1101,7 @@ namespace MyPAPServer
         private void dotNetToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             //open link
-            System.Diagnostics.Process.Start(dd.browseLink.Text);
+            System.Diagnostics.Process.Start(dotnetServer.browseLink.Text);
         }
 
         private void myPAPServerToolStripMenuItem_Click(object sender, EventArgs e)

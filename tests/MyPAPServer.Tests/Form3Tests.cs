@@ -239,7 +239,7 @@ namespace MyPAPServer.Tests
             form = Ui.Start();
             Ui.Click(form, "aSPNETSERVERToolStripMenuItem");
             Assert.Contains("Dot Net Server Start", Ui.Log(form));
-            string link = Ui.Field<MypapserverDotnet>(form, "dd").browseLink.Text;
+            string link = Ui.Field<MypapserverDotnet>(form, "dotnetServer").browseLink.Text;
             Assert.Equal("http://localhost:8085/", link);
             Assert.Contains("Hello MyPAPServer,", Ui.Get(link + "Default.aspx?name=MyPAPServer"));
             Assert.Contains("Hello world,", Ui.Get(link));
