@@ -82,16 +82,16 @@ namespace MyPAPServer
 
         }
 
-        public string windirs(string number1)
+        public string windirs(string path)
         {
-            number1 = Environment.SystemDirectory;
+            path = Environment.SystemDirectory;
 
-            if (!number1.EndsWith(Path.DirectorySeparatorChar.ToString()))
-                number1 += Path.DirectorySeparatorChar;
+            if (!path.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                path += Path.DirectorySeparatorChar;
 
             //configr
-            number1 += @"\drivers\etc\hosts";
-            return number1;
+            path += @"\drivers\etc\hosts";
+            return path;
         }
 
 
@@ -106,7 +106,7 @@ namespace MyPAPServer
             fn += @"drivers\etc\hosts";
 
             int counter = 0;
-            bool mw = false;
+            bool markerFound = false;
             string line, final = "";
             //verify mypapserver
             StreamReader file;
@@ -121,22 +121,22 @@ namespace MyPAPServer
             }
 
             // The loop stops at the first line that holds "#mypapserver", as domainname writes
-            // its entries below the marker. An empty hosts file leaves mw false.
+            // its entries below the marker. An empty hosts file leaves markerFound false.
             while ((line = file.ReadLine()) != null)
             {
                 if (line.Contains("#mypapserver"))
                 {
-                    mw = true;
+                    markerFound = true;
                     break;
                 }
                 else
                 {
-                    mw = false;
+                    markerFound = false;
                 }
                 counter++;
             }
             file.Close();
-            if (mw == false)
+            if (markerFound == false)
             {
                 //first read file
                 try
@@ -678,20 +678,20 @@ namespace MyPAPServer
                     // lands in the catch below. Only the first three lines are used: app
                     // directory, port, virtual root. If there are fewer lines, the missing ones
                     // are null.
-                    string[] readText33 = new string[134];
+                    string[] readText = new string[134];
 
-                    int i33 = 0;
+                    int i = 0;
                     while ((line = sr.ReadLine()) != null)
                     {
-                        readText33[i33] = line;
-                        i33++;
+                        readText[i] = line;
+                        i++;
 
 
                     }
 
-                    _appDir = readText33[0];
-                    _portString = readText33[1];
-                    _virtRoot = readText33[2];
+                    _appDir = readText[0];
+                    _portString = readText[1];
+                    _virtRoot = readText[2];
 
                 }
 
@@ -984,7 +984,7 @@ namespace MyPAPServer
         private void timer2_Tick(object sender, EventArgs e)
         {
             // check the apache stat
-            bool aax = true;
+            bool apacheGone = true;
             Process[] processlist = Process.GetProcesses();
             foreach (Process process in processlist)
             {
@@ -995,12 +995,12 @@ namespace MyPAPServer
                 // stack on every tick.
                 if (processname(process) == "apache")
                 {
-                    aax = false;
+                    apacheGone = false;
 
                 }
             }
 
-            if (aax)
+            if (apacheGone)
             {
                 // check the apache stat
                 timer2.Enabled = false;
@@ -1040,7 +1040,7 @@ namespace MyPAPServer
         private void timer3_Tick(object sender, EventArgs e)
         {
 
-            bool aax = true;
+            bool mysqlGone = true;
             Process[] processlist = Process.GetProcesses();
             foreach (Process process in processlist)
             {
@@ -1049,12 +1049,12 @@ namespace MyPAPServer
                 // Same pattern as the Apache watcher, but this one watches mysqld and uses timer3.
                 if (processname(process) == "mysqld")
                 {
-                    aax = false;
+                    mysqlGone = false;
 
                 }
             }
 
-            if (aax)
+            if (mysqlGone)
             {
                 // check the mysql stat
                 timer3.Enabled = false;
