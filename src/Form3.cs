@@ -325,7 +325,7 @@ namespace MyPAPServer
                         // Apache receives the install path with backslashes as-is, while php.ini
                         // and my.ini get forward slashes. For example, C:\Srv becomes C:/Srv in
                         // those two files.
-                        sw1.WriteLine((line1.Replace(@"X{path}", Application.StartupPath)));
+                        sw1.WriteLine(line1.Replace(@"X{path}", Application.StartupPath));
                     }
                     sw1.Close();
 
@@ -357,14 +357,13 @@ namespace MyPAPServer
                     string line1;
 
                     StreamWriter sw1 = new StreamWriter(Application.StartupPath + @"\apache\php.ini");
-                    string sxx = Application.StartupPath;
                     // Forward slashes are used because those config parsers can treat a backslash
                     // as an escape character.
-                    string x = sxx.Replace(@"\", @"/");
+                    string x = Application.StartupPath.Replace(@"\", @"/");
                     while ((line1 = sr1.ReadLine()) != null)
                     {
 
-                        sw1.WriteLine((line1.Replace(@"X{path}", x)));
+                        sw1.WriteLine(line1.Replace(@"X{path}", x));
                     }
                     sw1.Close();
 
@@ -387,12 +386,11 @@ namespace MyPAPServer
 
                     StreamWriter sw2 = new StreamWriter(Application.StartupPath + @"\mysql\my.ini");
 
-                    string sx2 = Application.StartupPath;
-                    string x1 = sx2.Replace(@"\", @"/");
+                    string x1 = Application.StartupPath.Replace(@"\", @"/");
                     while ((line2 = sr2.ReadLine()) != null)
                     {
 
-                        sw2.WriteLine((line2.Replace(@"X{path}", x1)));
+                        sw2.WriteLine(line2.Replace(@"X{path}", x1));
                     }
                     sw2.Close();
                     sr2.Close();
@@ -576,8 +574,7 @@ namespace MyPAPServer
                     while ((line = sr.ReadLine()) != null)
                     {
 
-                        String show = line;
-                        Process.Start("http://" + show + "/mypapserverhome");
+                        Process.Start("http://" + line + "/mypapserverhome");
                     }
 
                 }
@@ -696,10 +693,9 @@ namespace MyPAPServer
                 }
 
                 //check status of dot net server
-                string pp = aSPNETSERVERToolStripMenuItem.Text;
                 // Server state is tracked only through the menu text, so the literals here must
                 // match the ones set below exactly.
-                if (pp == "Dot Net Start")
+                if (aSPNETSERVERToolStripMenuItem.Text == "Dot Net Start")
                 {
                     dotnetServer.appDirTextBox.Text = _appDir;
                     dotnetServer.portTextBox.Text = _portString;
@@ -745,8 +741,7 @@ namespace MyPAPServer
                     while ((line = sr.ReadLine()) != null)
                     {
 
-                        String show = line;
-                        Process.Start("http://" + show + "/");
+                        Process.Start("http://" + line + "/");
                     }
 
                 }
@@ -786,10 +781,9 @@ namespace MyPAPServer
 
         private void apacheStartToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string ss = apacheStartToolStripMenuItem.Text;
             // The menu text acts as the running flag. If no "apache" process is found, nothing
             // changes and the item stays on "Apache Stop".
-            if (ss == "Apache Stop")
+            if (apacheStartToolStripMenuItem.Text == "Apache Stop")
             {
                 Process[] processlist = Process.GetProcesses();
                 foreach (Process process in processlist)
@@ -832,8 +826,7 @@ namespace MyPAPServer
 
         private void mySqlStratToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string ss = mySqlStratToolStripMenuItem.Text;
-            if (ss == "MySql Stop")
+            if (mySqlStratToolStripMenuItem.Text == "MySql Stop")
             {
                 Process[] processlist = Process.GetProcesses();
                 foreach (Process process in processlist)
@@ -1163,8 +1156,7 @@ namespace MyPAPServer
                     while ((line = sr.ReadLine()) != null)
                     {
 
-                        String show = line;
-                        Process.Start("http://" + show + "/mysqlAdmins/");
+                        Process.Start("http://" + line + "/mysqlAdmins/");
                     }
 
                 }
