@@ -359,11 +359,11 @@ namespace MyPAPServer
                     StreamWriter sw1 = new StreamWriter(Application.StartupPath + @"\apache\php.ini");
                     // Forward slashes are used because those config parsers can treat a backslash
                     // as an escape character.
-                    string x = Application.StartupPath.Replace(@"\", @"/");
+                    string slashedPath = Application.StartupPath.Replace(@"\", @"/");
                     while ((line1 = sr1.ReadLine()) != null)
                     {
 
-                        sw1.WriteLine(line1.Replace(@"X{path}", x));
+                        sw1.WriteLine(line1.Replace(@"X{path}", slashedPath));
                     }
                     sw1.Close();
 
@@ -386,11 +386,11 @@ namespace MyPAPServer
 
                     StreamWriter sw2 = new StreamWriter(Application.StartupPath + @"\mysql\my.ini");
 
-                    string x1 = Application.StartupPath.Replace(@"\", @"/");
+                    string slashedPath = Application.StartupPath.Replace(@"\", @"/");
                     while ((line2 = sr2.ReadLine()) != null)
                     {
 
-                        sw2.WriteLine(line2.Replace(@"X{path}", x1));
+                        sw2.WriteLine(line2.Replace(@"X{path}", slashedPath));
                     }
                     sw2.Close();
                     sr2.Close();
@@ -539,8 +539,8 @@ namespace MyPAPServer
 
         private void portToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            prot oo = new prot();
-            oo.Show();
+            prot portWindow = new prot();
+            portWindow.Show();
 
         }
 
@@ -1087,8 +1087,8 @@ namespace MyPAPServer
         private void dotNetToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This creates a separate settings window, not dotnetServer, the instance that runs the server.
-            MypapserverDotnet ve = new MypapserverDotnet();
-            ve.Show();
+            MypapserverDotnet settingsWindow = new MypapserverDotnet();
+            settingsWindow.Show();
         }
 
         private void dotNetToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -1099,8 +1099,8 @@ namespace MyPAPServer
 
         private void myPAPServerToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            mypspserverconfig mm = new mypspserverconfig();
-            mm.Show();
+            mypspserverconfig configWindow = new mypspserverconfig();
+            configWindow.Show();
         }
 
         private void apacheToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1228,8 +1228,8 @@ namespace MyPAPServer
 
         private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            AboutBox1 ss = new AboutBox1();
-            ss.Show();
+            AboutBox1 aboutWindow = new AboutBox1();
+            aboutWindow.Show();
         }
         /// <summary>
         /// Runs for every close, including the Exit menu item, and asks once.
@@ -1307,8 +1307,8 @@ namespace MyPAPServer
 
         private void updateToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            update oo = new update();
-            oo.Show();
+            update updateWindow = new update();
+            updateWindow.Show();
         }
 
     }
