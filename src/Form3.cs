@@ -1267,7 +1267,7 @@ namespace MyPAPServer
         private void pictureBox4_Click(object sender, EventArgs e)
         {
             // The location is overridden by Show at the cursor on the next line.
-            contextMenuStrip1.Location = new Point(2621480);
+            contextMenuStrip1.Location = new Point(40, 40);
             contextMenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
         }
 
