@@ -1245,6 +1245,8 @@ namespace MyPAPServer
             if (dr == DialogResult.Yes)
             {
                 clineapplication();
+                notifyIcon1.Visible = false;
+                notifyIcon2.Visible = false;
 
                 // Also ends any process named "MyPAPServerc" before the form closes.
                 Process[] processlist = Process.GetProcesses();

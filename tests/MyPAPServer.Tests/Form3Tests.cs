@@ -334,6 +334,8 @@ namespace MyPAPServer.Tests
             Ui.Click(form, "exitToolStripMenuItem");
             Ui.Pump(() => form.IsDisposed);
             Assert.Equal(2, Ui.Asked);
+            Assert.False(Ui.Field<NotifyIcon>(form, "notifyIcon1").Visible);
+            Assert.False(Ui.Field<NotifyIcon>(form, "notifyIcon2").Visible);
             Ui.Pump(() => !Ui.Running("apache") && !Ui.Running("mysqld"));
         }
     }

@@ -28,7 +28,6 @@ namespace MyPAPServer.Tests
             answering.Tick += (s, e) => AnswerQuestion();
             answering.Start();
             form.Disposed += (s, e) => answering.Dispose();
-            form.FormClosed += (s, e) => HideIcons(form);
             form.Show();
             // Mono keeps the first name it reads for a process: read none while the launchers turn
             // into the servers, nor end Apache while it forks its first children.
@@ -38,7 +37,7 @@ namespace MyPAPServer.Tests
             return form;
         }
 
-        // Mono's NotifyIcon, once it has shown a balloon tip, crashes the process at exit
+        // Mono's NotifyIcon, while it is shown, crashes or hangs the process at exit
         // unless it is hidden before it is disposed.
         public static void HideIcons(Form3 form)
         {
